@@ -1,6 +1,5 @@
 using System;
 using Brimeto.Ssi;
-using DriverMetadata;
 
 namespace DriverMetadata
 {
